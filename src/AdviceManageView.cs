@@ -65,9 +65,9 @@ namespace BRITEREX.Menu.Trade.PledgeStockManage
         /// </summary>
         public override void RefreshData()
         {
-            // Only refreshes when the entry tab is selected; the designer makes it the selected
-            // page, so this can run before the selection handler has created the view.
-            if (oDevTabControl1.SelectedTabPage == xtpSingSpot)
+            // Only refreshes when the entry tab is selected and its view was created; without the
+            // menu right the selection handler leaves the view null.
+            if (oDevTabControl1.SelectedTabPage == xtpSingSpot && _singSpotTrade != null)
                 _singSpotTrade.RefreshData();
         }
 

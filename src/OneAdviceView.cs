@@ -7,6 +7,7 @@ using BRITEREX.BizControl.PledgeStockManage;
 using BRITEREX.BizControl.Spot;
 using BRITEREX.Common;
 using BRITEREX.Cache;
+using BRITEREX.Cache.EquityCache;
 using BRITEREX.EquityCommon;
 using BRITEREX.GlobalContext;
 

@@ -13,6 +13,7 @@ using BRITEREX.GlobalContext;
 using BRITEREX.ThemeWF.Skin;
 using BRITEREX.BizControl.BaseGridControls;
 using BRITEREX.Cache;
+using BRITEREX.Cache.EquityCache;
 using BRITEREX.BizControl.PledgeStockManage;
 using BRITEREX.Service.EQ;
 using BRITEREX.BizControlWF.GridControls;

@@ -4,6 +4,7 @@ using BRITEREX.GlobalContext;
 using BRITEREX.Service.EQ;
 using BRITEREX.Service.EQ.BizMessages;
 using BRITEREX.Cache;
+using BRITEREX.Cache.EquityCache;
 using BRITEREX.EquityCommon;
 
 namespace BRITEREX.Menu.Trade.PledgeStockManage

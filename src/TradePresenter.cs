@@ -16,6 +16,7 @@ namespace BRITEREX.Menu.Trade.PledgeStockManage
 		{
 			this._spotTradeView = tradeView;
 			this._dataBaseService = DataBaseAdapter.GetInstance;
+			this._asyncManager = new AsyncManager();
 		}
 
 		#region ITradePresenter 成员

@@ -1,0 +1,9 @@
+namespace BRITEREX.Menu.Trade.PledgeStockManage
+{
+    /// <summary>
+    /// A trading screen that a presenter drives.
+    /// </summary>
+    public interface ITradeView
+    {
+    }
+}
