@@ -96,11 +96,10 @@ namespace BRITEREX.Menu.Trade.PledgeStockManage
 
                 if (entity != null)
                 {
-                    // Instructions in status '0', '1', '2', '8' or '9' are submitted whatever the
-                    // entity's SupportCancel flag says.
+                    // Instructions in status '0', '1', '2', '8' or '9' go on to the add below whatever
+                    // the entity's SupportCancel flag says.
                     if (temp.AdviseStatus == '0' || temp.AdviseStatus == '1' || temp.AdviseStatus == '2' || temp.AdviseStatus == '8' || temp.AdviseStatus == '9')
                     {
-                        listToSubmit.Add(temp);
                     }
                     else if (!entity.SupportCancel)
                     {
@@ -110,8 +109,7 @@ namespace BRITEREX.Menu.Trade.PledgeStockManage
                     }
                 }
 
-                // Items in a listed status were already added above, so this check keeps them from
-                // being added twice. Items skipped by the continue never reach it. Items with no
+                // Items skipped by the continue never reach this. Items in a listed status, with no
                 // trade business entity, or whose entity supports cancel, are added once each by
                 // AdviseId.
                 if (!listToSubmit.Exists(x => x.AdviseId == temp.AdviseId))

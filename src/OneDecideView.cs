@@ -133,11 +133,10 @@ namespace BRITEREX.Menu.Trade.PledgeStockManage
                 //根据建议没有确定时
                 if (entity != null)
                 {
-                    // Statuses '0', '1', '8' and '9' are always queued for cancel, whatever the
+                    // Statuses '0', '1', '8' and '9' are always queued for cancel below, whatever the
                     // business's SupportCancel says.
                     if (item.AdviseStatus == '0' || item.AdviseStatus == '1' || item.AdviseStatus == '8' || item.AdviseStatus == '9')
                     {
-                        list.Add(item);
                     }
                     else
                     {
@@ -150,8 +149,8 @@ namespace BRITEREX.Menu.Trade.PledgeStockManage
                         }
                     }
                 }
-                // Status-matched items were already added above. The AdviseId check keeps each
-                // advice in the request only once, also when the incoming list repeats an id.
+                // The AdviseId check keeps each advice in the request only once, also when the
+                // incoming list repeats an id.
                 if (!list.Exists(x => x.AdviseId == item.AdviseId)) list.Add(item);
             }
 
