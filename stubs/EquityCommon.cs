@@ -48,7 +48,7 @@ namespace BRITEREX.EquityCommon
 		public AdvisePanel()
 		{
 			Grid.MultiSelect = true;
-			Button cancel = new Button { Text = "撤单", Dock = DockStyle.Top };
+			Button cancel = new Button { Text = "撤单", Dock = DockStyle.Top, Height = 28, BackColor = SystemColors.Control };
 			cancel.Click += (sender, e) => AdviseCancel?.Invoke(selected());
 			Controls.Add(cancel);
 			_timer.Tick += (sender, e) => showCache();
