@@ -23,15 +23,53 @@ namespace BRITEREX.BizControl.PledgeStockManage
 	}
 
 	/// <summary>
+	/// Lists the rows of one client cache that pass Shows.
+	/// </summary>
+	public class CachedTablePanel : GridPanel
+	{
+		private readonly Func<IClientCacheReader, ClientCache> _cache;
+
+		protected CachedTablePanel(Func<IClientCacheReader, ClientCache> cache)
+		{
+			_cache = cache;
+		}
+
+		/// <summary>
+		/// Reads the cache again from the server and lists it.
+		/// </summary>
+		public void RefreshNow()
+		{
+			_cache(GContext.Get<IClientCacheReader>()).RefreshFromServer();
+			showCache();
+		}
+
+		protected override void OnLoad(EventArgs e)
+		{
+			base.OnLoad(e);
+			showCache();
+		}
+
+		protected virtual bool Shows(DataRow row)
+		{
+			return true;
+		}
+
+		private void showCache()
+		{
+			ShowRows(_cache(GContext.Get<IClientCacheReader>()).Rows, Shows);
+		}
+	}
+
+	/// <summary>
 	/// Lists the standard-bond positions; a click on a row raises GridRowClick with it.
 	/// </summary>
-	public class StandStockPanel : GridPanel
+	public class StandStockPanel : CachedTablePanel
 	{
 		public delegate void GridClick(object sender, StandMainEntity e);
 
 		public event GridClick GridRowClick;
 
-		public StandStockPanel()
+		public StandStockPanel() : base(caches => caches.MortgageQuery)
 		{
 			Grid.CellClick += (sender, e) =>
 			{
@@ -42,30 +80,15 @@ namespace BRITEREX.BizControl.PledgeStockManage
 		}
 
 		public OrderMode OrderMode { get; set; }
-
-		public void RefreshNow()
-		{
-			GContext.Get<IClientCacheReader>().MortgageQuery.RefreshFromServer();
-			showCache();
-		}
-
-		protected override void OnLoad(EventArgs e)
-		{
-			base.OnLoad(e);
-			showCache();
-		}
-
-		private void showCache()
-		{
-			ShowRows(GContext.Get<IClientCacheReader>().MortgageQuery.Rows, null);
-		}
 	}
 
 	/// <summary>
 	/// Lists the pledge stocks of FilterCombi and FilterMarketNo (0: no filter on it).
 	/// </summary>
-	public class PledgeStockListPanel : GridPanel
+	public class PledgeStockListPanel : CachedTablePanel
 	{
+		public PledgeStockListPanel() : base(caches => caches.MortgageStockQuery) { }
+
 		public int FilterCombi { get; set; }
 		public int FilterMarketNo { get; set; }
 		public List<int> AssetList { get; set; }
@@ -76,23 +99,10 @@ namespace BRITEREX.BizControl.PledgeStockManage
 		public object StockCache { get; set; }
 		public OrderMode OrderMode { get; set; }
 
-		public void RefreshNow()
+		protected override bool Shows(DataRow row)
 		{
-			GContext.Get<IClientCacheReader>().MortgageStockQuery.RefreshFromServer();
-			showCache();
-		}
-
-		protected override void OnLoad(EventArgs e)
-		{
-			base.OnLoad(e);
-			showCache();
-		}
-
-		private void showCache()
-		{
-			ShowRows(GContext.Get<IClientCacheReader>().MortgageStockQuery.Rows, row =>
-				(FilterCombi == 0 || Convert.ToInt32(row["CombiId"]) == FilterCombi)
-				&& (FilterMarketNo == 0 || Convert.ToInt32(row["MarketNo"]) == FilterMarketNo));
+			return (FilterCombi == 0 || Convert.ToInt32(row["CombiId"]) == FilterCombi)
+				&& (FilterMarketNo == 0 || Convert.ToInt32(row["MarketNo"]) == FilterMarketNo);
 		}
 	}
 }

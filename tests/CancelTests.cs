@@ -30,6 +30,16 @@ namespace Tests
 			Shell.Pump();
 		}
 
+		/// <summary>
+		/// Adds a second row for an advice and waits until the advice list shows it.
+		/// </summary>
+		private static void repeat(Form window, params object[] advice)
+		{
+			Shell.AddRow("Advice", advice);
+			GContext.Get<IClientCacheReader>().AdviseStock.RefreshFromServer();
+			Shell.Pump(() => Shell.All<DataGridView>(window).Any(grid => grid.Rows.Count == 9));
+		}
+
 		private static string status(int adviseId)
 		{
 			return Shell.Server.Data.Tables["Advice"].Rows.Cast<DataRow>().First(r => r["AdviseId"].ToString() == adviseId.ToString())["AdviseStatus"].ToString();
@@ -93,9 +103,7 @@ namespace Tests
 		public void AdviceCancelSendsARepeatedAdviceOnce()
 		{
 			Form window = Shell.Open("advice", 42001601);
-			Shell.AddRow("Advice", "1", "1", "11", "1", "1", "上交所", "600000", "浦发银行", "1", "买入", "0", "9001");
-			GContext.Get<IClientCacheReader>().AdviseStock.RefreshFromServer();
-			Shell.Pump(() => Shell.One<DataGridView>(Shell.One<SingleAdvisePanel>(window)).Rows.Count == 9);
+			repeat(window, "1", "1", "11", "1", "1", "上交所", "600000", "浦发银行", "1", "买入", "0", "9001");
 
 			cancel(window, 1);
 
@@ -107,8 +115,10 @@ namespace Tests
 		public void DecideCancelSendsItsStatusesAndShowsTheFailedOne()
 		{
 			Form window = Shell.Open("decide", 43001401);
+			repeat(window, "8", "2", "12", "2", "2", "深交所", "000001", "平安银行", "1", "买入", "9", "9008");
 
-			// 3: status 2 is not in the decision view's list, and its business refuses cancel.
+			// 3: status 2 is not in the decision view's list, and its business refuses cancel; 8
+			// stands twice in the list.
 			cancel(window, 1, 3, 5, 8);
 
 			Assert.Equal(new[] { "4", "1", "2", "3", "4", "3", "8", "4" }, statuses());

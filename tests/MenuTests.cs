@@ -27,10 +27,7 @@ namespace Tests
 			Assert.Equal(mode, Shell.One<StandStockPanel>(view).OrderMode);
 			Assert.Equal(mode, Shell.One<PledgeStockListPanel>(view).OrderMode);
 			Assert.Equal(new[] { "11", "11", "12", "12" }, Shell.Column(Shell.One<StandStockPanel>(view), "CombiId"));
-			foreach (ServerTablePanel panel in Shell.All<ServerTablePanel>(view))
-			{
-				Shell.Pump(() => Shell.One<DataGridView>(panel).Rows.Count > 0);
-			}
+			Shell.AwaitLists(view);
 			Assert.Equal(3, Shell.All<ServerTablePanel>(view).Count);
 		}
 
@@ -77,10 +74,7 @@ namespace Tests
 		public void RefreshReadsEveryPanelAgain(string menu, int right)
 		{
 			Form window = Shell.Open(menu, right);
-			foreach (ServerTablePanel panel in Shell.All<ServerTablePanel>(window))
-			{
-				Shell.Pump(() => Shell.One<DataGridView>(panel).Rows.Count > 0);
-			}
+			Shell.AwaitLists(window);
 			Shell.AddRow("StandBond", "12", "1", "上交所", "888881", "新标准券", "1000");
 			Shell.AddRow("PledgeStock", "11", "1", "上交所", "019999", "新国债", "1000");
 			Shell.AddRow("Entrust", "9999", "11", "1", "600000", "浦发银行", "买入", "100", "7.50", "未成交");

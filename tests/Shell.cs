@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using BRITEREX.BizControl.Spot;
 using BRITEREX.GlobalContext;
 using BRITEREX.Service.EQ;
 using Xunit;
@@ -47,6 +48,17 @@ namespace Tests
 				Thread.Sleep(10);
 			}
 			Assert.True(until == null || until(), "timed out");
+		}
+
+		/// <summary>
+		/// Waits until the entrust and deal panels, which load on a worker, list their rows.
+		/// </summary>
+		public static void AwaitLists(Control root)
+		{
+			foreach (ServerTablePanel panel in All<ServerTablePanel>(root))
+			{
+				Pump(() => One<DataGridView>(panel).Rows.Count > 0);
+			}
 		}
 
 		public static List<T> All<T>(Control root) where T : Control
