@@ -555,7 +555,7 @@ namespace BRITEREX.Menu.Trade.PledgeStockManage
             this.spotDealPanel1.SockTypeList = "1,2,3,4,5,6,7";
             this.spotDealPanel1.Status = "";
             this.spotDealPanel1.StatusFilter = BRITEREX.BizControl.Spot.EntustStatusFilter.All;
-            this.spotDealPanel1.StrategyFilter = BRITEREX.BizControl.Spot.StrategyFilter.OnlyStrategy;
+            this.spotDealPanel1.StrategyFilter = BRITEREX.BizControl.Spot.StrategyFilter.NoStrategy;
             this.spotDealPanel1.SumMode = BRITEREX.BizControl.Spot.EntrustSumMode.ByCombiStock;
             this.spotDealPanel1.TabIndex = 1;
             // 
