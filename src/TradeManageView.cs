@@ -126,8 +126,7 @@ namespace BRITEREX.Menu.Trade.PledgeStockManage
                     finally
                     {
                         //解锁
-                        System.IntPtr hWnd = new System.IntPtr(0);
-                        lockWindowUpdate(hWnd);
+                        lockWindowUpdate(System.IntPtr.Zero);
                     }
                 }
             }
