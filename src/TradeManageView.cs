@@ -2,7 +2,6 @@ namespace BRITEREX.Menu.Trade.PledgeStockManage
 {
     using System.ComponentModel;
     using System.Drawing;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
     using BRITEREX.BaseControlWF;
@@ -32,7 +31,6 @@ namespace BRITEREX.Menu.Trade.PledgeStockManage
         /// <summary>
         /// 构造函数
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public TradeManageView()
         {
             InitializeComponent();
@@ -44,7 +42,6 @@ namespace BRITEREX.Menu.Trade.PledgeStockManage
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void TradeManageView_Load(object sender, System.EventArgs e)
         {
             if (FormHelper.IsDesignMode())
@@ -63,7 +60,6 @@ namespace BRITEREX.Menu.Trade.PledgeStockManage
         /// <summary>
         /// 刷新数据
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public override void RefreshData()
         {
             if (oDevTabControl1.SelectedTabPage == xtpSingSpot && _singSpotTrade != null)
@@ -76,7 +72,6 @@ namespace BRITEREX.Menu.Trade.PledgeStockManage
         /// 锁定窗体刷新
         /// </summary>
         /// <param name="control"></param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void lockWindowUpdate(Control control)
         {
             // 锁定刷新
@@ -90,7 +85,6 @@ namespace BRITEREX.Menu.Trade.PledgeStockManage
         /// 锁定窗体刷新
         /// </summary>
         /// <param name="intPtr"></param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void lockWindowUpdate(System.IntPtr intPtr)
         {
             if (this.Parent != null)
@@ -100,7 +94,6 @@ namespace BRITEREX.Menu.Trade.PledgeStockManage
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void ODevTabControl1_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
         {
             if (e == null || e.Page == null)
@@ -131,12 +124,10 @@ namespace BRITEREX.Menu.Trade.PledgeStockManage
                 }
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void TradeManageView_FormClosing(object sender, FormClosingEventArgs e)
         {
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
@@ -146,7 +137,6 @@ namespace BRITEREX.Menu.Trade.PledgeStockManage
             base.Dispose(disposing);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
             this.oDevTabControl1 = new ODevTabControl();
