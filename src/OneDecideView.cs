@@ -124,7 +124,7 @@ namespace BRITEREX.Menu.Trade.PledgeStockManage
         /// </summary>
         private void AdvisePanels_CancelAdviseDecide(List<SingleAdviseDecideViewModel> adviseList)
         {
-            List<SingleAdviseDecideViewModel> list = new List<SingleAdviseDecideViewModel>();
+            List<SingleAdviseDecideViewModel> listToSubmit = new List<SingleAdviseDecideViewModel>();
 
             foreach (var item in adviseList)
             {
@@ -151,23 +151,23 @@ namespace BRITEREX.Menu.Trade.PledgeStockManage
                 }
                 // The AdviseId check keeps each advice in the request only once, also when the
                 // incoming list repeats an id.
-                if (!list.Exists(x => x.AdviseId == item.AdviseId)) list.Add(item);
+                if (!listToSubmit.Exists(x => x.AdviseId == item.AdviseId)) listToSubmit.Add(item);
             }
 
             // When nothing qualifies, including an empty input list, the user gets a tip and the
             // service is never called.
-            if (list.Count == 0)
+            if (listToSubmit.Count == 0)
             {
                 OMsgBoxUtility.ShowTips(FindForm(), "证券业务不支持证券撤建议", true);
                 return;
             }
-            List<AdviceCancelEntity> list1 = new List<AdviceCancelEntity>();
-            if (list.Count != 0)
+            List<AdviceCancelEntity> listRet = new List<AdviceCancelEntity>();
+            if (listToSubmit.Count != 0)
             {
                 //证券后台撤建议
                 try
                 {
-                    list1 = _service.CancelEntrustOrderAdviseDecide(list);
+                    listRet = _service.CancelEntrustOrderAdviseDecide(listToSubmit);
                 }
                 catch (Exception ex)
                 {
@@ -176,11 +176,11 @@ namespace BRITEREX.Menu.Trade.PledgeStockManage
                     throw new OException("证券撤建议失败", ex.Message, true);
                 }
             }
-            if (list1.Count != 0)
+            if (listRet.Count != 0)
             {
                 // The result form appears only when at least one item has a non-zero ErrorNo. A
                 // fully successful cancel shows nothing.
-                if (list1.Exists(p => p.ErrorNo != 0)) { ResultForm.ShowCustomInfo<AdviceCancelEntity>(FindForm(), list1, "部分建议撤销失败", true, "合同号", "合同建议号", "委托价格", true); }
+                if (listRet.Exists(p => p.ErrorNo != 0)) { ResultForm.ShowCustomInfo<AdviceCancelEntity>(FindForm(), listRet, "部分建议撤销失败", true, "合同号", "合同建议号", "委托价格", true); }
                 
             }
         }
